@@ -365,6 +365,7 @@ namespace Vaccination
             txtCode.Text = "";
             txtName.Text = "";
             txtFurigana.Text = "";
+            txtRomaji.Text = "";
             txtBirthday.Text = "";
             cmbSex.Text = "";
             txtDPT1.Text = "";
@@ -407,12 +408,18 @@ namespace Vaccination
             txtHib2.Text = "";
             txtHib3.Text = "";
             txtHib4.Text = "";
+            txtPC1.Text = "";
+            txtPC2.Text = "";
+            txtPC3.Text = "";
+            txtPC4.Text = "";
             txtMeasles_Date.Text = "";
             txtMeasles_Comment.Text = "";
             txtRubella_Date.Text = "";
             txtRubella_Comment.Text = "";
             txtMumps_Date.Text = "";
             txtMumps_Comment.Text = "";
+            txtChickenPOX_Date.Text = "";
+            txtChickenPOX_Comment.Text = "";
             txtTuhan.Text = "";
             txtTuhan2.Text = "";
             Cursor.Current = Cursors.Default;
