@@ -24,9 +24,10 @@ namespace Vaccination
                 DataObject objData = objDGV.GetClipboardContent();
                 string strData = objData.GetText(TextDataFormat.CommaSeparatedValue);  // 出力用文字列作成
                 // Excelで日本語文字列を開くとき、エラーにならないように  Encoding.Default を指定している
-                var objFile = new StreamWriter(strWFile, false, Encoding.Default);
-                objFile.Write(strData);
-                objFile.Close();
+                using (var objFile = new StreamWriter(strWFile, false, Encoding.Default))
+                {
+                    objFile.Write(strData);
+                }
 
                 result = 0;
             }
