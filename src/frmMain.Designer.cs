@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Vaccination;
 
 namespace Vaccination
 {
@@ -11,7 +10,7 @@ namespace Vaccination
             basVaccination.objText = txtDPTIPV4;
             basVaccination.objText.Tag = "DPT(ジフテリア、百日咳、破傷風、不活化ポリオ)　4回目";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtDT_DoubleClick(object sender, EventArgs e)
@@ -19,7 +18,7 @@ namespace Vaccination
             basVaccination.objText = txtDT;
             basVaccination.objText.Tag = "DPT(ジフテリア、破傷風)";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtMeasles_DoubleClick(object sender, EventArgs e)
@@ -27,7 +26,7 @@ namespace Vaccination
             basVaccination.objText = txtMeasles;
             basVaccination.objText.Tag = "Measles(麻疹（はしか）)";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtTOPV1_DoubleClick(object sender, EventArgs e)
@@ -35,7 +34,7 @@ namespace Vaccination
             basVaccination.objText = txtTOPV1;
             basVaccination.objText.Tag = "TOPV(経口生ポリオ)　1回目";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtTOPV2_DoubleClick(object sender, EventArgs e)
@@ -43,7 +42,7 @@ namespace Vaccination
             basVaccination.objText = txtTOPV2;
             basVaccination.objText.Tag = "TOPV(経口生ポリオ)　2回目";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtTuhan_DoubleClick(object sender, EventArgs e)
@@ -51,7 +50,7 @@ namespace Vaccination
             basVaccination.objText = txtTuhan;
             basVaccination.objText.Tag = "ツベリクリン反応";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtTuhan2_DoubleClick(object sender, EventArgs e)
@@ -59,7 +58,7 @@ namespace Vaccination
             basVaccination.objText = txtTuhan2;
             basVaccination.objText.Tag = "ツベリクリン反応結果";
             basVaccination.intCommentFlag = 5;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtZuimaku_DoubleClick(object sender, EventArgs e)
@@ -67,7 +66,7 @@ namespace Vaccination
             basVaccination.objText = txtZuimaku;
             basVaccination.objText.Tag = "髄膜炎菌";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtBCG_DoubleClick(object sender, EventArgs e)
@@ -75,7 +74,7 @@ namespace Vaccination
             basVaccination.objText = txtBCG;
             basVaccination.objText.Tag = "BCG";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtBCGComment_DoubleClick(object sender, EventArgs e)
@@ -83,7 +82,7 @@ namespace Vaccination
             basVaccination.objText = txtBCGComment;
             basVaccination.objText.Tag = "BCGの注釈";
             basVaccination.intCommentFlag = 2;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtRubella_DoubleClick(object sender, EventArgs e)
@@ -91,7 +90,7 @@ namespace Vaccination
             basVaccination.objText = txtRubella;
             basVaccination.objText.Tag = "Rubella（風疹）";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtMumps_DoubleClick(object sender, EventArgs e)
@@ -99,7 +98,7 @@ namespace Vaccination
             basVaccination.objText = txtMumps;
             basVaccination.objText.Tag = "Mumps（流行性耳下腺炎（おたふくかぜ））";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHA1_DoubleClick(object sender, EventArgs e)
@@ -107,7 +106,7 @@ namespace Vaccination
             basVaccination.objText = txtHA1;
             basVaccination.objText.Tag = "Hepatitis A（A型肝炎）1回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHA2_DoubleClick(object sender, EventArgs e)
@@ -115,7 +114,7 @@ namespace Vaccination
             basVaccination.objText = txtHA2;
             basVaccination.objText.Tag = "Hepatitis A（A型肝炎）2回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHA3_DoubleClick(object sender, EventArgs e)
@@ -123,7 +122,7 @@ namespace Vaccination
             basVaccination.objText = txtHA3;
             basVaccination.objText.Tag = "Hepatitis A（A型肝炎）3回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHB1_DoubleClick(object sender, EventArgs e)
@@ -131,7 +130,7 @@ namespace Vaccination
             basVaccination.objText = txtHB1;
             basVaccination.objText.Tag = "Hepatitis B（Ｂ型肝炎）1回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHB2_DoubleClick(object sender, EventArgs e)
@@ -139,7 +138,7 @@ namespace Vaccination
             basVaccination.objText = txtHB2;
             basVaccination.objText.Tag = "Hepatitis B（Ｂ型肝炎）2回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHB3_DoubleClick(object sender, EventArgs e)
@@ -147,7 +146,7 @@ namespace Vaccination
             basVaccination.objText = txtHB3;
             basVaccination.objText.Tag = "Hepatitis B（Ｂ型肝炎）3回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHPV1_DoubleClick(object sender, EventArgs e)
@@ -155,7 +154,7 @@ namespace Vaccination
             basVaccination.objText = txtHPV1;
             basVaccination.objText.Tag = "子宮頸がん 1回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHPV2_DoubleClick(object sender, EventArgs e)
@@ -163,7 +162,7 @@ namespace Vaccination
             basVaccination.objText = txtHPV2;
             basVaccination.objText.Tag = "子宮頸がん 2回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHPV3_DoubleClick(object sender, EventArgs e)
@@ -171,7 +170,7 @@ namespace Vaccination
             basVaccination.objText = txtHPV3;
             basVaccination.objText.Tag = "子宮頸がん 3回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtChickenPOX_DoubleClick(object sender, EventArgs e)
@@ -179,7 +178,7 @@ namespace Vaccination
             basVaccination.objText = txtChickenPOX;
             basVaccination.objText.Tag = "ChickenPOX Varicella（水痘（水ぼうそう））";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHib1_DoubleClick(object sender, EventArgs e)
@@ -187,7 +186,7 @@ namespace Vaccination
             basVaccination.objText = txtHib1;
             basVaccination.objText.Tag = "Hib（ヒブ）1回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHib2_DoubleClick(object sender, EventArgs e)
@@ -195,7 +194,7 @@ namespace Vaccination
             basVaccination.objText = txtHib2;
             basVaccination.objText.Tag = "Hib（ヒブ）2回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHib3_DoubleClick(object sender, EventArgs e)
@@ -203,7 +202,7 @@ namespace Vaccination
             basVaccination.objText = txtHib3;
             basVaccination.objText.Tag = "Hib（ヒブ）3回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtHib4_DoubleClick(object sender, EventArgs e)
@@ -211,7 +210,7 @@ namespace Vaccination
             basVaccination.objText = txtHib4;
             basVaccination.objText.Tag = "Hib（ヒブ）4回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtJE1_DoubleClick(object sender, EventArgs e)
@@ -219,7 +218,7 @@ namespace Vaccination
             basVaccination.objText = txtJE1;
             basVaccination.objText.Tag = "日本脳炎　1回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtJE2_DoubleClick(object sender, EventArgs e)
@@ -227,7 +226,7 @@ namespace Vaccination
             basVaccination.objText = txtJE2;
             basVaccination.objText.Tag = "日本脳炎　2回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtJE3_DoubleClick(object sender, EventArgs e)
@@ -235,7 +234,7 @@ namespace Vaccination
             basVaccination.objText = txtJE3;
             basVaccination.objText.Tag = "日本脳炎　3回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtJE4_DoubleClick(object sender, EventArgs e)
@@ -243,7 +242,7 @@ namespace Vaccination
             basVaccination.objText = txtJE4;
             basVaccination.objText.Tag = "日本脳炎　4回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtNoen_DoubleClick(object sender, EventArgs e)
@@ -251,7 +250,7 @@ namespace Vaccination
             basVaccination.objText = txtNoen;
             basVaccination.objText.Tag = "ダニ媒介性脳炎";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtPC1_DoubleClick(object sender, EventArgs e)
@@ -259,7 +258,7 @@ namespace Vaccination
             basVaccination.objText = txtPC1;
             basVaccination.objText.Tag = "PC（肺炎球菌）1回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtPC2_DoubleClick(object sender, EventArgs e)
@@ -267,7 +266,7 @@ namespace Vaccination
             basVaccination.objText = txtPC2;
             basVaccination.objText.Tag = "PC（肺炎球菌）2回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtPC3_DoubleClick(object sender, EventArgs e)
@@ -275,7 +274,7 @@ namespace Vaccination
             basVaccination.objText = txtPC3;
             basVaccination.objText.Tag = "PC（肺炎球菌）3回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtPC4_DoubleClick(object sender, EventArgs e)
@@ -283,7 +282,7 @@ namespace Vaccination
             basVaccination.objText = txtPC4;
             basVaccination.objText.Tag = "PC（肺炎球菌）4回目";
             basVaccination.intCommentFlag = 4;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtMeasles_Date_DoubleClick(object sender, EventArgs e)
@@ -291,7 +290,7 @@ namespace Vaccination
             basVaccination.objText = txtMeasles_Date;
             basVaccination.objText.Tag = "Measles（麻疹（はしか））感染日";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtMeasles_Comment_DoubleClick(object sender, EventArgs e)
@@ -299,7 +298,7 @@ namespace Vaccination
             basVaccination.objText = txtMeasles_Comment;
             basVaccination.objText.Tag = "Measles（麻疹（はしか））";
             basVaccination.intCommentFlag = 3;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtMumps_Date_DoubleClick(object sender, EventArgs e)
@@ -307,7 +306,7 @@ namespace Vaccination
             basVaccination.objText = txtMumps_Date;
             basVaccination.objText.Tag = "Mumps（流行性耳下腺炎（おたふく））感染日";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtMumps_Comment_DoubleClick(object sender, EventArgs e)
@@ -315,7 +314,7 @@ namespace Vaccination
             basVaccination.objText = txtMumps_Comment;
             basVaccination.objText.Tag = "Mumps（流行性耳下腺炎（おたふく））抗体価等";
             basVaccination.intCommentFlag = 3;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtRubella_Date_DoubleClick(object sender, EventArgs e)
@@ -323,7 +322,7 @@ namespace Vaccination
             basVaccination.objText = txtRubella_Date;
             basVaccination.objText.Tag = "Rubells（風疹）感染日";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtRubella_Comment_DoubleClick(object sender, EventArgs e)
@@ -331,7 +330,7 @@ namespace Vaccination
             basVaccination.objText = txtRubella_Comment;
             basVaccination.objText.Tag = "Rubells（風疹）抗体価等";
             basVaccination.intCommentFlag = 3;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtTifusu_DoubleClick(object sender, EventArgs e)
@@ -339,7 +338,7 @@ namespace Vaccination
             basVaccination.objText = txtTifusu;
             basVaccination.objText.Tag = "腸チフス";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtChickenPOX_Date_DoubleClick(object sender, EventArgs e)
@@ -347,7 +346,7 @@ namespace Vaccination
             basVaccination.objText = txtChickenPOX_Date;
             basVaccination.objText.Tag = "ChickenPOX Varicella（水痘（水ぼうそう））感染日";
             basVaccination.intCommentFlag = 1;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private void txtChickenPOX_Comment_DoubleClick(object sender, EventArgs e)
@@ -355,7 +354,7 @@ namespace Vaccination
             basVaccination.objText = txtChickenPOX_Comment;
             basVaccination.objText.Tag = "ChickenPOX Varicella（水痘（水ぼうそう））抗体価等";
             basVaccination.intCommentFlag = 3;
-            int generatedExpressionTemp = Set_Data();
+            Set_Data();
         }
 
         private int Clear_Fields()
@@ -423,8 +422,7 @@ namespace Vaccination
             txtTuhan.Text = "";
             txtTuhan2.Text = "";
             Cursor.Current = Cursors.Default;
-            int functionReturnValue = 0;
-            return functionReturnValue;
+            return 0;
         }
 
         private int Set_Data()

@@ -117,7 +117,7 @@ namespace Vaccination
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            int generatedExpressionTemp = Clear_Fields();
+            Clear_Fields();
         }
     }
 }
