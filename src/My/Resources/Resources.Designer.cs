@@ -25,13 +25,9 @@ namespace Vaccination.My.Resources
         {
             get
             {
-                if ((resourceMan is object))
+                if (resourceMan == null)
                 {
-                }
-                else
-                {
-                    var temp = new System.Resources.ResourceManager("Vaccination.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("Vaccination.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
